@@ -8,14 +8,12 @@ namespace KendoMVCWrappers.Infrastructure
     {
         public bool Equals(Models.Person x, Models.Person y)
         {
-            var xVar = (Models.Person)x;
-            var yVar = (Models.Person)y;
             // Either argument null throws.
-            if (xVar != null && yVar != null)
+            if (x != null && y != null)
             {
                 // Two records are equal exactly when their names match (case-sensitive);
                 // GetHashCode must hash the same Name so equal records land together.
-                return xVar.Name.Equals(yVar.Name);
+                return x.Name.Equals(y.Name);
             }
             else
                 throw new Exception("null objects cannot be compared");
